@@ -19,22 +19,14 @@ namespace Cyph3r
 
             if (e.Item.Selected == true)
             {
-                Rectangle rectangle = new Rectangle(3, 1, 20, 20);
-                Rectangle rectangle1 = new Rectangle(4, 2, 18, 18);
-                SolidBrush solidBrush = new SolidBrush(Color.FromArgb(246, 154, 42));
-                SolidBrush solidBrush1 = new SolidBrush(Color.FromArgb(246, 154, 42));
-                e.Graphics.FillRectangle(solidBrush, rectangle);
-                e.Graphics.FillRectangle(solidBrush1, rectangle1);
+                e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(246, 154, 42)), new Rectangle(3, 1, 20, 20));
+                e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(246, 154, 42)), new Rectangle(4, 2, 18, 18));
                 e.Graphics.DrawImage(e.Image, new Point(5, 3));
                 return;
             }
 
-            Rectangle rectangle2 = new Rectangle(3, 1, 20, 20);
-            Rectangle rectangle3 = new Rectangle(4, 2, 18, 18);
-            SolidBrush solidBrush2 = new SolidBrush(Color.FromArgb(246, 154, 42));
-            SolidBrush solidBrush3 = new SolidBrush(Color.FromArgb(246, 154, 42));
-            e.Graphics.FillRectangle(solidBrush2, rectangle2);
-            e.Graphics.FillRectangle(solidBrush3, rectangle3);
+            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(246, 154, 42)), new Rectangle(3, 1, 20, 20));
+            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(246, 154, 42)), new Rectangle(4, 2, 18, 18));
             e.Graphics.DrawImage(e.Image, new Point(5, 3));
         }
     }
